@@ -6,6 +6,94 @@ namespace JalsaRa.MyAresBasic {
     using System.Xml.Serialization;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicServiceSoap", Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_request_orrg/v_1.0.0")]
+    public partial class BasicService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        // The address comes from the AresBasicUrl setting of App.config.
+        public BasicService() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["AresBasicUrl"];
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("GetXmlFile", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Ares_odpovedi", Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.2")]
+        public Ares_odpovedi GetXmlFile([System.Xml.Serialization.XmlElementAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_request_orrg/v_1.0.0")] Ares_dotazy Ares_dotazy) {
+            object[] results = this.Invoke("GetXmlFile", new object[] {
+                        Ares_dotazy});
+            return ((Ares_odpovedi)(results[0]));
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_request_orrg/v_1.0.0")]
+    public partial class Ares_dotazy {
+        
+        private dotaz[] dotazField;
+        
+        private ares_dotaz_typ dotaz_typField;
+        
+        private vystup_format vystup_formatField;
+        
+        private string user_mailField;
+        
+        private string answerNamespaceRequiredField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Dotaz")]
+        public dotaz[] Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ares_dotaz_typ dotaz_typ {
+            get {
+                return this.dotaz_typField;
+            }
+            set {
+                this.dotaz_typField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public vystup_format vystup_format {
+            get {
+                return this.vystup_formatField;
+            }
+            set {
+                this.vystup_formatField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_mail {
+            get {
+                return this.user_mailField;
+            }
+            set {
+                this.user_mailField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string answerNamespaceRequired {
+            get {
+                return this.answerNamespaceRequiredField;
+            }
+            set {
+                this.answerNamespaceRequiredField = value;
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -139,6 +227,14 @@ namespace JalsaRa.MyAresBasic {
                 this.idField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.2")]
+    public partial class chybova_odpoved {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
@@ -502,6 +598,194 @@ namespace JalsaRa.MyAresBasic {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class vypis_basic {
+        
+        private udaj obchodni_firmaField;
+        
+        private adresa_ARES adresa_ARESField;
+        
+        private udaj iCOField;
+        
+        private udaj dICField;
+        
+        private pravni_forma pravni_formaField;
+        
+        private string priznaky_subjektuField;
+        
+        public udaj Obchodni_firma {
+            get {
+                return this.obchodni_firmaField;
+            }
+            set {
+                this.obchodni_firmaField = value;
+            }
+        }
+        
+        public adresa_ARES Adresa_ARES {
+            get {
+                return this.adresa_ARESField;
+            }
+            set {
+                this.adresa_ARESField = value;
+            }
+        }
+        
+        public udaj ICO {
+            get {
+                return this.iCOField;
+            }
+            set {
+                this.iCOField = value;
+            }
+        }
+        
+        public udaj DIC {
+            get {
+                return this.dICField;
+            }
+            set {
+                this.dICField = value;
+            }
+        }
+        
+        public pravni_forma Pravni_forma {
+            get {
+                return this.pravni_formaField;
+            }
+            set {
+                this.pravni_formaField = value;
+            }
+        }
+        
+        public string Priznaky_subjektu {
+            get {
+                return this.priznaky_subjektuField;
+            }
+            set {
+                this.priznaky_subjektuField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class udaj {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class adresa_ARES {
+        
+        private string nazev_obceField;
+        
+        private string nazev_uliceField;
+        
+        private System.Nullable<int> cislo_domovniField;
+        
+        private string cislo_orientacniField;
+        
+        private string pSCField;
+        
+        private string adresa_textemField;
+        
+        public string Nazev_obce {
+            get {
+                return this.nazev_obceField;
+            }
+            set {
+                this.nazev_obceField = value;
+            }
+        }
+        
+        public string Nazev_ulice {
+            get {
+                return this.nazev_uliceField;
+            }
+            set {
+                this.nazev_uliceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> Cislo_domovni {
+            get {
+                return this.cislo_domovniField;
+            }
+            set {
+                this.cislo_domovniField = value;
+            }
+        }
+        
+        public string Cislo_orientacni {
+            get {
+                return this.cislo_orientacniField;
+            }
+            set {
+                this.cislo_orientacniField = value;
+            }
+        }
+        
+        public string PSC {
+            get {
+                return this.pSCField;
+            }
+            set {
+                this.pSCField = value;
+            }
+        }
+        
+        public string Adresa_textem {
+            get {
+                return this.adresa_textemField;
+            }
+            set {
+                this.adresa_textemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
+    public partial class pravni_forma {
+        
+        private int kod_PFField;
+        
+        public int Kod_PF {
+            get {
+                return this.kod_PFField;
+            }
+            set {
+                this.kod_PFField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_datatypes/v_1.0.2")]
     public enum vystup_format {
         
@@ -650,6 +934,16 @@ namespace JalsaRa.MyAresBasic {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
     public delegate void GetXmlFileCompletedEventHandler(object sender, GetXmlFileCompletedEventArgs e);
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetXmlFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetXmlFileCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_request_orrg/v_1.0.0", IncludeInSchema=false)]
@@ -669,5 +963,50 @@ namespace JalsaRa.MyAresBasic {
         
         [System.Xml.Serialization.XmlEnumAttribute(":Klic_ARES")]
         Klic_ARES,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_request_orrg/v_1.0.0")]
+    public partial class dotaz {
+        
+        private int pomocne_IDField;
+        
+        private object[] itemsField;
+        
+        private ItemsChoiceType[] itemsElementNameField;
+        
+        public int Pomocne_ID {
+            get {
+                return this.pomocne_IDField;
+            }
+            set {
+                this.pomocne_IDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ICO", typeof(string), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        public object[] Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType[] ItemsElementName {
+            get {
+                return this.itemsElementNameField;
+            }
+            set {
+                this.itemsElementNameField = value;
+            }
+        }
     }
 }
