@@ -39,12 +39,12 @@ namespace JalsaRa.BL
                 // logged only when there is no inner exception.
                 if (ex.InnerException != null)
                 {
-                    strLogMessage = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1} | Podrobnosti: {2} ",
+                    strLogMessage = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1} | Podrobnosti: {2} ",
                          DateTime.Now, ex.Message, ex.InnerException.Message);
                 }
                 else
                 {
-                    strLogMessage = string.Format("{0:dd.MM.yyyy - hh:mm} | Chyba: {1}\r\nDetaily:{2} ",
+                    strLogMessage = string.Format("{0:dd.MM.yyyy - HH:mm} | Chyba: {1}\r\nDetaily:{2} ",
                          DateTime.Now, ex.Message, ex.StackTrace);
                 }
 
