@@ -26,7 +26,7 @@ namespace JalsaRa
             validator.OutputFileValidator(outputFile);
             validator.EncodingValidator(args[3]);
 
-            if (!validator.IsControlVarcharValid || !validator.IsRegNoValid || !validator.IsOutputFileValid || !validator.IsEncodeValid)
+            if (!validator.IsControlCharValid || !validator.IsRegNoValid || !validator.IsOutputFileValid || !validator.IsEncodeValid)
             {
                 Environment.Exit(1);
             }

@@ -19,7 +19,7 @@ namespace JalsaRa.BL
         /// <summary>
         /// Flag to hold the info if the control char is valid.
         /// </summary>
-        public bool IsControlVarcharValid
+        public bool IsControlCharValid
         {
             get { return m_isControlCharValid; }
         }

@@ -131,9 +131,9 @@ namespace JalsaRa.Tests
             InputValidator validator = new InputValidator();
 
             validator.ControlCharValidator("$");
-            Assert.True(validator.IsControlVarcharValid);
+            Assert.True(validator.IsControlCharValid);
             validator.ControlCharValidator("$$");
-            Assert.False(validator.IsControlVarcharValid);
+            Assert.False(validator.IsControlCharValid);
 
             validator.RegNumberValidator(new string('1', 8));
             Assert.True(validator.IsRegNoValid);
