@@ -98,13 +98,12 @@ namespace JalsaRa.BL
         public void EncodingValidator(string value)
         {
             m_isEncodeValid = false;
-            // The pattern matches any character that is not a digit, so a match means the value is
-            // not purely numeric.
-            Regex isNumeric = new Regex("[^0-9]");
+            // Matches any character that is not a digit.
+            Regex nonDigit = new Regex("[^0-9]");
 
             // Only digits pass, with no range check; "1250", "852" and "0" are all accepted here,
             // and GetOutputEncoding later maps anything other than 852 to 1250.
-            if (!string.IsNullOrEmpty(value) && !isNumeric.IsMatch(value))
+            if (!string.IsNullOrEmpty(value) && !nonDigit.IsMatch(value))
             {
                 m_isEncodeValid = true;
             }
