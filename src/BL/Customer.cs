@@ -61,18 +61,17 @@ namespace JalsaRa.BL
                 Ares_dotazy request = new Ares_dotazy();
                 request.vystup_format = vystup_format.XML;
 
-                dotaz dotaz1 = new dotaz();
-                ItemsChoiceType val1 = ItemsChoiceType.ICO;
-                ItemsChoiceType[] type = new ItemsChoiceType[] { val1 };
+                dotaz query = new dotaz();
+                ItemsChoiceType[] type = new ItemsChoiceType[] { ItemsChoiceType.ICO };
                 // One query with one ICO item; Items and ItemsElementName are parallel arrays, so
                 // their lengths and order must match.
                 object[] items = new object[] { regNo };
 
                 //batch sending the requests is not required in our case
-                dotaz1.Items = items;
-                dotaz1.ItemsElementName = type;
-                dotaz1.Pomocne_ID = 1;
-                request.Dotaz = new dotaz[] { dotaz1 };
+                query.Items = items;
+                query.ItemsElementName = type;
+                query.Pomocne_ID = 1;
+                request.Dotaz = new dotaz[] { query };
                 request.dotaz_typ = ares_dotaz_typ.Basic;
                 request.user_mail = "info@accounting.example"; //default mail by ARES required
                 request.answerNamespaceRequired = "http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.2";
