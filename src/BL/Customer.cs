@@ -81,17 +81,17 @@ namespace JalsaRa.BL
 
                 // Only the first answer is read, which matches the single query sent with
                 // Pomocne_ID 1.
-                var czBasicList = ares.Odpoved[0];
+                var answer = ares.Odpoved[0];
 
                 // When the registry reports an error, the user is warned and the fields stay null,
                 // so Save later deletes the target file.
-                if (czBasicList.Error != null)
-                { MessageBox.Show(string.Format("Odpověď z registru ARES obsahuje následující chybu:\r\nKód chyby: {0}\r\nText: {1}", czBasicList.Error.Error_kod, czBasicList.Error.Error_text), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+                if (answer.Error != null)
+                { MessageBox.Show(string.Format("Odpověď z registru ARES obsahuje následující chybu:\r\nKód chyby: {0}\r\nText: {1}", answer.Error.Error_kod, answer.Error.Error_text), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
-                if (czBasicList.Vypis_basic != null)
+                if (answer.Vypis_basic != null)
                 {
                     // Only the first record is used.
-                    var data = czBasicList.Vypis_basic[0];
+                    var data = answer.Vypis_basic[0];
 
                     //if data are returned, save them. Target file expects some of the data
                     m_companyName = data.Obchodni_firma != null ? data.Obchodni_firma.Value : null;
