@@ -104,7 +104,7 @@ namespace JalsaRa.BL
                     m_regNo = data.ICO != null ? data.ICO.Value : null;
                     m_taxNo = data.DIC != null ? data.DIC.Value : null;
                     m_subjectType = data.Pravni_forma != null ? data.Pravni_forma.Kod_PF.ToString() : null;
-                    m_priznakySubjektu = data.Priznaky_subjektu != null ? data.Priznaky_subjektu : null;
+                    m_priznakySubjektu = data.Priznaky_subjektu;
                     // Must run after m_priznakySubjektu is assigned, because the VAT-payer flag is
                     // read from it.
                     m_taxPayer = GetPlatceDph(m_priznakySubjektu);
